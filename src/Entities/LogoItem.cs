@@ -291,7 +291,7 @@ namespace GalbeLor.ErpClient.Mikro.Model.Entities
         [JsonProperty("ADD_COST")]
         public int ADDCOST { get; set; }
         [JsonProperty("DEFNFLDSLIST")]
-        public DEFNFLDSLIST DEFNFLDSLIST { get; set; }
+        public Defnfldslist DEFNFLDSLIST { get; set; }
         [JsonProperty("WFLOWCARDREF")]
         public int WFLOWCARDREF { get; set; }
         [JsonProperty("CODE_CHANGED")]

@@ -197,10 +197,7 @@ namespace GalbeLor.ErpClient.Mikro.Model.Entities
         [JsonProperty("sth_cikis_depo_no")]
         public long SthCikisDepoNo { get; set; }
 
-        /// <summary>
-        /// No JsonProperty attribute, so it serializes under the key SthIskonto2 rather than
-        /// sth_iskonto2.
-        /// </summary>
+        [JsonProperty("sth_iskonto2")]
         public int SthIskonto2 { get; set; }
     }
 

@@ -106,7 +106,7 @@ public class MikroSenet
 
     public class UserTablo
     {
-        [JsonProperty("TransactionReferenceId ")]
+        [JsonProperty("TransactionReferenceId")]
         public string TransactionReferenceId { get; set; }
     }
 
