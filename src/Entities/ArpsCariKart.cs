@@ -20,12 +20,8 @@ namespace GalbeLor.ErpClient.Mikro.Model.Entities
         [JsonProperty("TITLE")]
         public string Title { get; set; }
 
-        /// <summary>
-        /// Read as a long although AUXIL_CODE2 to AUXIL_CODE5 are strings; a non-numeric value here
-        /// fails deserialization.
-        /// </summary>
         [JsonProperty("AUXIL_CODE")]
-        public long AuxilCode { get; set; }
+        public string AuxilCode { get; set; }
 
         [JsonProperty("AUTH_CODE")]
         public string AuthCode { get; set; }

@@ -66,7 +66,7 @@ namespace GalbeLor.ErpClient.Mikro.Model.Entities
             public long ChaDCins { get; set; }
 
             [JsonProperty("cha_d_kur")]
-            public long ChaDKur { get; set; }
+            public double ChaDKur { get; set; }
 
             [JsonProperty("cha_tarihi")]
             public string ChaTarihi { get; set; }

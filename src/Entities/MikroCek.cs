@@ -67,7 +67,7 @@ namespace GalbeLor.ErpClient.Mikro.Model.Entities
             [JsonProperty("cha_d_cins")]
             public long ChaDCins { get; set; }
             [JsonProperty("cha_d_kur")]
-            public long ChaDKur { get; set; }
+            public double ChaDKur { get; set; }
             [JsonProperty("cha_srmrkkodu")]
             public string ChaSrmrkkodu { get; set; }
             [JsonProperty("cha_kasa_hizmet")]

@@ -39,7 +39,7 @@ namespace GalbeLor.ErpClient.Mikro.Model.Entities
         public long ChaDCins { get; set; }
 
         [JsonProperty("cha_d_kur")]
-        public long ChaDKur { get; set; }
+        public double ChaDKur { get; set; }
 
         [JsonProperty("cha_tarihi")]
         public string ChaTarihi { get; set; }
@@ -163,12 +163,8 @@ namespace GalbeLor.ErpClient.Mikro.Model.Entities
         [JsonProperty("sth_birim_pntr")]
         public long SthBirimPntr { get; set; }
 
-        /// <summary>
-        /// Amount and discount are long, so any fraction is lost before sending, unlike the double
-        /// fields on the purchase line.
-        /// </summary>
         [JsonProperty("sth_tutar")]
-        public long SthTutar { get; set; }
+        public double SthTutar { get; set; }
 
         [JsonProperty("sth_aciklama")]
         public string SthAciklama { get; set; }
@@ -183,7 +179,7 @@ namespace GalbeLor.ErpClient.Mikro.Model.Entities
         public long SthSubeno { get; set; }
 
         [JsonProperty("sth_iskonto1")]
-        public long SthIskonto1 { get; set; }
+        public double SthIskonto1 { get; set; }
 
         [JsonProperty("sth_isk_mas1")]
         public long SthIskMas1 { get; set; }
@@ -198,7 +194,7 @@ namespace GalbeLor.ErpClient.Mikro.Model.Entities
         public long SthCikisDepoNo { get; set; }
 
         [JsonProperty("sth_iskonto2")]
-        public int SthIskonto2 { get; set; }
+        public double SthIskonto2 { get; set; }
     }
 
     /// <summary>

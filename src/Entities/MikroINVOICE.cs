@@ -57,7 +57,7 @@ public class MikroINVOICE
         public long ChaDCins { get; set; }
 
         [JsonProperty("cha_d_kur")]
-        public long ChaDKur { get; set; }
+        public double ChaDKur { get; set; }
 
         /// <summary>
         /// Dates travel as plain strings, so their format is whatever the caller writes. The

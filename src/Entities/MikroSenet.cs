@@ -65,7 +65,7 @@ public class MikroSenet
         public long ChaDCins { get; set; }
 
         [JsonProperty("cha_d_kur")]
-        public long ChaDKur { get; set; }
+        public double ChaDKur { get; set; }
 
         [JsonProperty("cha_srmrkkodu")]
         public string ChaSrmrkkodu { get; set; }

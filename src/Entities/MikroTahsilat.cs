@@ -67,9 +67,7 @@ public class MikroTahsilat
         public string ChaKod { get; set; }
 
         /// <summary>
-        /// cha_d_cins and cha_kasa_hizmet are int here and long in MikroSenet. cha_d_kur is double
-        /// here but long there, so copying a rate between the two needs a conversion, and the long
-        /// holds no fraction.
+        /// cha_d_cins and cha_kasa_hizmet are int here and long in MikroSenet.
         /// </summary>
         [JsonProperty("cha_d_cins")]
         public int ChaDCins { get; set; }

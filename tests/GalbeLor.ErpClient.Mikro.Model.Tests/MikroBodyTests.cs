@@ -52,7 +52,7 @@ public class MikroBodyTests
         var invoice = new MikroINVOICE();
         invoice.Mikro.Evraklars.Add(new MikroINVOICE.Evraklar
         {
-            ChaKod = "120.01", ChaEIslemTuru2 = 3, ChaVadeTarihi = 30,
+            ChaKod = "120.01", ChaDKur = 1.25, ChaEIslemTuru2 = 3, ChaVadeTarihi = 30,
             Detays = [new MikroINVOICE.Detay { SthStokKod = "STK-001", SthMiktar = 2, SthIskonto2 = 1.5 }],
             EbelgeDetays = [new MikroINVOICE.EbelgeDetay { EbhOdemeSekli = 1 }],
             EvrakAciklamalaris = [new MikroINVOICE.EvrakAciklamalari { Aciklama = "not" }]
@@ -63,6 +63,7 @@ public class MikroBodyTests
         Assert.Equal(2026, (long)mikro["CalismaYili"]!);
         var evrak = mikro["evraklar"]![0]!;
         Assert.Equal("120.01", (string)evrak["cha_kod"]!);
+        Assert.Equal(1.25, (double)evrak["cha_d_kur"]!);
         Assert.Equal(3, (int)evrak["cha_ebelge_Islemturu"]!);
         Assert.Equal(30, (int)evrak["cha_vade"]!);
         Assert.Equal("STK-001", (string)evrak["detay"]![0]!["sth_stok_kod"]!);
@@ -77,7 +78,7 @@ public class MikroBodyTests
         var invoice = new MikroAlisINVOICE();
         invoice.Mikro.Evraklars.Add(new MikroAlisINVOICE.Evraklar
         {
-            ChaKod = "320.01", ChaKdvToplam = 18.5,
+            ChaKod = "320.01", ChaDKur = 32.45, ChaKdvToplam = 18.5,
             Detays = [new MikroAlisINVOICE.Detay { SthStokKod = "STK-002", SthGirisDepoNo = "3", SthIskMas10 = 2 }],
             EbelgeDetays = [new MikroAlisINVOICE.EbelgeDetay()],
             EvrakAciklamalaris = [new MikroAlisINVOICE.EvrakAciklamalari { Aciklama = "alis" }]
@@ -86,6 +87,7 @@ public class MikroBodyTests
         var evrak = Serialize(invoice)["Mikro"]!["evraklar"]![0]!;
         Assert.Equal("320.01", (string)evrak["cha_kod"]!);
         Assert.Equal(18.5, (double)evrak["cha_kdv_toplam"]!);
+        Assert.Equal(32.45, (double)evrak["cha_d_kur"]!);
         var detay = evrak["detay"]![0]!;
         Assert.Equal(JTokenType.String, detay["sth_giris_depo_no"]!.Type);
         Assert.Equal("3", (string)detay["sth_giris_depo_no"]!);
@@ -100,16 +102,17 @@ public class MikroBodyTests
         var body = new MikroBase<Evraklar>();
         body.Evraklars.Add(new Evraklar
         {
-            ChaKod = "120.02", ChaVade = 45,
-            Detay = [new Detay { SthStokKod = "STK-003", SthMiktar = 4, SthIskonto2 = 7 }],
+            ChaKod = "120.02", ChaVade = 45, ChaDKur = 1.5,
+            Detay = [new Detay { SthStokKod = "STK-003", SthMiktar = 4, SthTutar = 99.95, SthIskonto1 = 2.5, SthIskonto2 = 7.5 }],
             EbelgeDetays = [new EbelgeDetay { EbhSatisinWebadresi = "https://shop.example" }]
         });
 
         var evrak = Serialize(body)["evraklar"]![0]!;
         Assert.Equal(45, (long)evrak["cha_vade"]!);
+        Assert.Equal(1.5, (double)evrak["cha_d_kur"]!);
         var line = (JObject)evrak["detay"]![0]!;
         Assert.All(line.Properties(), property => Assert.StartsWith("sth_", property.Name));
-        Assert.Equal(7, (int)line["sth_iskonto2"]!);
+        Assert.Equal((99.95, 2.5, 7.5), ((double)line["sth_tutar"]!, (double)line["sth_iskonto1"]!, (double)line["sth_iskonto2"]!));
         Assert.Equal(4, (double)line["sth_miktar"]!);
         Assert.Equal(0, (long)evrak["ebelge_detay"]![0]!["ebh_odeme_sekli"]!);
     }
@@ -121,13 +124,14 @@ public class MikroBodyTests
         var evrak = new MikroCek.EvraklarCek();
         evrak.EvrakSatirlar.Add(new MikroCek.MikroCekEvrakSatir
         {
-            ChaKod = "120.03", ChaMeblag = 1500.75,
+            ChaKod = "120.03", ChaDKur = 32.45, ChaMeblag = 1500.75,
             OdemeEmirleri = new OdemeEmirleri { SckNo = "C-1", SckTcmbBankaKodu = "0062", SckTcmbSubeKodu = "0123", SckTcmbIlKodu = "34" }
         });
         cheque.Mikro.Evraklars.Add(evrak);
 
         var row = Serialize(cheque)["Mikro"]!["evraklar"]![0]!["satirlar"]![0]!;
         Assert.Equal(1500.75, (double)row["cha_meblag"]!);
+        Assert.Equal(32.45, (double)row["cha_d_kur"]!);
         var order = row["odeme_emirleri"]!;
         Assert.Equal("C-1", (string)order["sck_no"]!);
         Assert.Equal("0062", (string)order["Sck_TCMB_Banka_kodu"]!);
@@ -142,13 +146,14 @@ public class MikroBodyTests
         var evrak = new MikroSenet.EvraklarSenet();
         evrak.EvrakSatirlar.Add(new MikroSenet.MikroSenetEvrakSatir
         {
-            ChaKod = "120.04", ChaDKurtar = 32.5, ChaVade = "20270115",
+            ChaKod = "120.04", ChaDKurtar = 32.5, ChaDKur = 32.45, ChaVade = "20270115",
             UserTablo = [new MikroSenet.UserTablo { TransactionReferenceId = "TR-9" }]
         });
         note.Mikro.Evraklars.Add(evrak);
 
         var row = Serialize(note)["Mikro"]!["evraklar"]![0]!["satirlar"]![0]!;
         Assert.Equal(32.5, (double)row["cha_d_kurtar"]!);
+        Assert.Equal(32.45, (double)row["cha_d_kur"]!);
         Assert.Equal("20270115", (string)row["cha_vade"]!);
         Assert.Equal("TR-9", (string)row["user_tablo"]![0]!["TransactionReferenceId"]!);
     }

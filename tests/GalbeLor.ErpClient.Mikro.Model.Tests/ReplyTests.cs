@@ -61,8 +61,8 @@ public class ReplyTests
     public void AccountIsReadFromItsKeysAndWrittenUnderItsFieldNames()
     {
         var account = JsonConvert.DeserializeObject<ArpsCariKart>(
-            """{"INTERNAL_REFERENCE":7,"CODE":"120.01","TITLE":"Galbe Ltd","AUXIL_CODE":12,"POSTCODE":"34000","POSTAL_CODE":34000,"DEFNFLDSLIST":"x","_DBOP":"INS"}""")!;
-        Assert.Equal((7L, "120.01", "Galbe Ltd", 12L), (account.InternalReference, account.Code, account.Title, account.AuxilCode));
+            """{"INTERNAL_REFERENCE":7,"CODE":"120.01","TITLE":"Galbe Ltd","AUXIL_CODE":"A12","POSTCODE":"34000","POSTAL_CODE":34000,"DEFNFLDSLIST":"x","_DBOP":"INS"}""")!;
+        Assert.Equal((7L, "120.01", "Galbe Ltd", "A12"), (account.InternalReference, account.Code, account.Title, account.AuxilCode));
         Assert.Equal(("34000", 34000L, "x", "INS"), (account.PostCode, account.PostalCode, account.Defnfldslist, account.Dbop));
 
         var written = JObject.FromObject(new ArpsCariKartCreateUpdate { CODE = "120.02", CITY_CODE = "34", E_MAIL = "a@b.example" });
